@@ -284,12 +284,6 @@ namespace AxDVRClientKitModule
     }
 
     /// <summary>
-    /// Handler type for the PTZ component's error event. It is declared here, and its arguments
-    /// type is not defined in this file.
-    /// </summary>
-    public delegate void _CkPtzComponentEvents_OnErrorEventHandler(object sender, _CkPtzComponentEvents_OnErrorEvent e);
-
-    /// <summary>
     /// One handler delegate per event. Each takes the hosting control as sender and the matching
     /// arguments class.
     /// </summary>
@@ -302,36 +296,4 @@ namespace AxDVRClientKitModule
     public delegate void _DVRClientKitEvents_OnExternalEventsRequestedEventHandler(object sender, _DVRClientKitEvents_OnExternalEventsRequestedEvent e);
 
     public delegate void _DVRClientKitEvents_OnMotion2EventHandler(object sender, _DVRClientKitEvents_OnMotion2Event e);
-
-    public delegate void _DVRClientKitEvents_OnMotionEventHandler(object sender, _DVRClientKitEvents_OnMotionEvent e);
-
-    public delegate void _DVRClientKitEvents_OnMotionStartedEventHandler(object sender, _DVRClientKitEvents_OnMotionStartedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnMotionStoppedEventHandler(object sender, _DVRClientKitEvents_OnMotionStoppedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnNotificationEventHandler(object sender, _DVRClientKitEvents_OnNotificationEvent e);
-
-    public delegate void _DVRClientKitEvents_OnRecorderActivatedEventHandler(object sender, _DVRClientKitEvents_OnRecorderActivatedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnRecorderDeactivatedEventHandler(object sender, _DVRClientKitEvents_OnRecorderDeactivatedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnSampleEventHandler(object sender, _DVRClientKitEvents_OnSampleEvent e);
-
-    public delegate void _DVRClientKitEvents_OnServerConnectedEventHandler(object sender, _DVRClientKitEvents_OnServerConnectedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnServerConnectingEventHandler(object sender, _DVRClientKitEvents_OnServerConnectingEvent e);
-
-    public delegate void _DVRClientKitEvents_OnServerDisconnectedEventHandler(object sender, _DVRClientKitEvents_OnServerDisconnectedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnServerDisconnectingEventHandler(object sender, _DVRClientKitEvents_OnServerDisconnectingEvent e);
-
-    public delegate void _DVRClientKitEvents_OnStoredStreamBufferingEventHandler(object sender, _DVRClientKitEvents_OnStoredStreamBufferingEvent e);
-
-    public delegate void _DVRClientKitEvents_OnStoredStreamErrorEventHandler(object sender, _DVRClientKitEvents_OnStoredStreamErrorEvent e);
-
-    public delegate void _DVRClientKitEvents_OnStoredStreamFinishedEventHandler(object sender, _DVRClientKitEvents_OnStoredStreamFinishedEvent e);
-
-    public delegate void _DVRClientKitEvents_OnStoredStreamSample2EventHandler(object sender, _DVRClientKitEvents_OnStoredStreamSample2Event e);
-
-    public delegate void _DVRClientKitEvents_OnStoredStreamSampleEventHandler(object sender, _DVRClientKitEvents_OnStoredStreamSampleEvent e);
 }
