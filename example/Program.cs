@@ -1,12 +1,13 @@
 using System;
 using AxDVRClientKitModule;
+using DVRServerTools;
 
 namespace Example
 {
     /// <summary>
-    /// Uses the libraries as a caller would: Example HOST TITLE. HOST is the server to reach and
-    /// TITLE the title of the client kit server to create. What comes back, a result or an
-    /// exception's message, is printed.
+    /// Uses the libraries as a caller would: Example HOST TITLE. HOST is pinged through the server
+    /// tools, and TITLE is the title of the client kit server to create. What comes back, a result
+    /// or an exception's message, is printed.
     /// </summary>
     public static class Program
     {
@@ -17,7 +18,19 @@ namespace Example
                 Console.Error.WriteLine("usage: Example HOST TITLE");
                 return 2;
             }
+            string host = args[0];
             string title = args[1];
+
+            try
+            {
+                uint time;
+                new CIcmpPingClass().Ping(host, 1000, out time);
+                Console.WriteLine("Ping(\"" + host + "\"): " + time + " ms");
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Ping(\"" + host + "\"): " + ex.GetType().Name + ": " + ex.Message);
+            }
 
             using (AxCDVRClientKit kit = new AxCDVRClientKit())
             {
@@ -28,7 +41,7 @@ namespace Example
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("CreateServer(\"" + title + "\"): " + ex.Message);
+                    Console.WriteLine("CreateServer(\"" + title + "\"): " + ex.GetType().Name + ": " + ex.Message);
                 }
             }
             return 0;
