@@ -11,17 +11,15 @@ namespace DVRServerTools {
     public interface ISecurableVerbsEx {
         
         /// <summary>
-        /// Passed by ref as a single string, so only one name and one description pointer are
-        /// marshaled; nCount above one would make native code read past what the marshaler
-        /// supplies.
+        /// Names and descriptions are arrays of nCount strings each, marshaled as arrays of
+        /// null-terminated UTF-16 pointers.
         /// </summary>
-        void Initialize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] ref string ppszNames, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] ref string ppszDescriptions, [System.Runtime.InteropServices.InAttribute()] uint nCount);
+        void Initialize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPArray, ArraySubType=System.Runtime.InteropServices.UnmanagedType.LPWStr, SizeParamIndex=2)] string[] ppszNames, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPArray, ArraySubType=System.Runtime.InteropServices.UnmanagedType.LPWStr, SizeParamIndex=2)] string[] ppszDescriptions, [System.Runtime.InteropServices.InAttribute()] uint nCount);
         
         /// <summary>
-        /// Same single-element ref marshaling as Initialize applies to the names, descriptions and
-        /// count here.
+        /// Same array marshaling as Initialize applies to the names, descriptions and count here.
         /// </summary>
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] ref string ppszNames, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] ref string ppszDescriptions, [System.Runtime.InteropServices.InAttribute()] uint nCount);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPArray, ArraySubType=System.Runtime.InteropServices.UnmanagedType.LPWStr, SizeParamIndex=2)] string[] ppszNames, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPArray, ArraySubType=System.Runtime.InteropServices.UnmanagedType.LPWStr, SizeParamIndex=2)] string[] ppszDescriptions, [System.Runtime.InteropServices.InAttribute()] uint nCount);
         
         /// <summary>
         /// Lookup result is an out interface pointer; the marshaler wraps it in a runtime callable
