@@ -8,7 +8,7 @@ namespace DVRServerTools {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("AB33F1BB-DBD4-471C-A68F-5E3B2D35EE89")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IStoredStreamIntervalSeekerSink {
         
         /// <summary>

@@ -5,11 +5,11 @@ namespace DVRServerTools {
     
     
     /// <summary>
-    /// Coclass wrapper for the conversion leap. ClassInterface(0) means no class interface is
+    /// Coclass wrapper for the conversion leap. ClassInterfaceType.None means no class interface is
     /// generated, so callers must go through the implemented interfaces, not the class type itself.
     /// </summary>
     [Guid("AB35BE90-7F0B-4E49-96A7-3D7AC62F5E40")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [ComSourceInterfaces("DVRServerTools.ISampleSourceEvents\0\0")]
     public class CConversionComponentLeapClass : IComponentLeap, CConversionComponentLeap, ISampleSourceEvents_Event, IIdentifier, IExternalComponent, IComponentLeapNotifyTitle, ISampleTarget, ISampleSource, IConversionComponentLeap, ISpecifyClassifiedPropertyPages, DVRServer.IThreadContextAware {
@@ -133,12 +133,12 @@ namespace DVRServerTools {
     }
     
     /// <summary>
-    /// TypeLibType(2) marks the coclass as creatable, so `new` on this type activates the
+    /// TypeLibTypeFlags.FCanCreate marks the coclass as creatable, so `new` on this type activates the
     /// registered native class by its Guid.
     /// </summary>
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D72DABF5-F212-4EFE-B938-8CAC0B07A4F7")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [ComSourceInterfaces("DVRServerTools._DetectorMotionEvents\0\0")]
     public class CDetectorMotionClass : IComponent, CDetectorMotion, _DetectorMotionEvents_Event, IComponentDynamicLeaps, IDetectorMotionEventSource, IDetectorMotion {
@@ -168,7 +168,7 @@ namespace DVRServerTools {
     }
     
     [Guid("D3CED01C-EDD8-4620-8CB5-AA12F76AFEC6")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [ComSourceInterfaces("DVRServerTools._DetectorMotionLeapEvents\0DVRServerTools.ISampleSourceEvents\0\0")]
     public class CDetectorMotionLeapClass : IComponentLeap, CDetectorMotionLeap, _DetectorMotionLeapEvents_Event, IIdentifier, IExternalComponent, IComponentLeapNotifyTitle, IDetectorMotionLeapEventSource, ISampleTarget, ISampleSource, ISpecifyClassifiedPropertyPages, IDetectorMotionLeap, IMotionState, DVRServer.IThreadContextAware, ISampleSourceEvents_Event {
@@ -281,9 +281,9 @@ namespace DVRServerTools {
     /// <summary>
     /// Creatable handler coclass. Initialize receives its data as a VARIANT.
     /// </summary>
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9E18C96F-6456-485D-98E1-A2AD3C6C73C2")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CDetectorMotionLeapInterfaceHandlerClass : IClassifiedPropertyPageInterfaceHandler, CDetectorMotionLeapInterfaceHandler {
         
@@ -304,9 +304,9 @@ namespace DVRServerTools {
     /// <summary>
     /// Creatable coclass for the schedule dialog. It exposes a single dispatch member.
     /// </summary>
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2C98F361-EAC4-45C1-9B6D-8A1ACE3CC992")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CDialogManageScheduleClass : IDialogManageSchedule, CDialogManageSchedule {
         
@@ -323,9 +323,9 @@ namespace DVRServerTools {
     /// The attachable audio source gets its site through Initialize. Activate and Deactivate take
     /// no arguments here.
     /// </summary>
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("5580E91E-7244-42D4-AC31-1C114CEF420A")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CDirectShowAttachableAudioSourceClass : IAudioSource, CDirectShowAttachableAudioSource, IAudioSourceInput, IAudioSourceControl, IDirectShowAttachableAudioSource {
         
@@ -339,9 +339,9 @@ namespace DVRServerTools {
         public virtual extern void Deactivate();
     }
     
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E24F3FFA-9D56-465C-9D79-65A37FB6F018")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CHostPingClass : IHostPing, CHostPing {
         
@@ -354,9 +354,9 @@ namespace DVRServerTools {
         public virtual extern void Initialize([In()] [MarshalAs(UnmanagedType.Interface)] IHostPingSink pSink, [In()] [MarshalAs(UnmanagedType.BStr)] string sHost, [In()] int nPort);
     }
     
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("50846E3E-901B-46A3-8656-A67676902DE7")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     [ComSourceInterfaces("DVRServerTools._HostPingWindowEvents\0\0")]
     public class CHostPingWindowClass : IHostPingWindow, CHostPingWindow, _HostPingWindowEvents_Event {
@@ -382,9 +382,9 @@ namespace DVRServerTools {
         public virtual extern void SetFinalStatusText([In()] [MarshalAs(UnmanagedType.BStr)] string sText);
     }
     
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E1AF0C68-4166-4A97-B89A-3AD08196D7B7")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CIcmpPingClass : IIcmpPing, CIcmpPing {
         
@@ -401,9 +401,9 @@ namespace DVRServerTools {
     /// Implements IModuleSecurityEvents, so this object can be handed to whatever raises
     /// ContextAuthorized.
     /// </summary>
-    [TypeLibType(((System.Int16)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FB3EFD1C-DA92-4007-9C5B-3AF4E14B2FFF")]
-    [ClassInterface(((System.Int16)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CModuleCommunicationTcpClass : IModuleSecurityEvents, CModuleCommunicationTcp, IModuleCommunicationTcp {
         
