@@ -503,8 +503,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::DVRClientKitModule.ICkServer ret = this.ocx.CreateServer(sCustomTitle);
-            return ret;
+            return this.ocx.CreateServer(sCustomTitle);
         }
         
         /// <summary>
@@ -526,8 +525,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetServerByIdentifier", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::DVRClientKitModule.ICkServer ret = this.ocx.GetServerByIdentifier(sIdentifier);
-            return ret;
+            return this.ocx.GetServerByIdentifier(sIdentifier);
         }
         
         /// <summary>
@@ -538,8 +536,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExceptionDescription", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetExceptionDescription(nhResult);
-            return ret;
+            return this.ocx.GetExceptionDescription(nhResult);
         }
         
         /// <summary>
@@ -561,8 +558,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateServersFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.CreateServersFromFile(sFileName);
-            return ret;
+            return this.ocx.CreateServersFromFile(sFileName);
         }
         
         /// <summary>
@@ -584,8 +580,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetServers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetServers();
-            return ret;
+            return this.ocx.GetServers();
         }
         
         /// <summary>
@@ -596,8 +591,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateDecoder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.CreateDecoder();
-            return ret;
+            return this.ocx.CreateDecoder();
         }
         
         /// <summary>
@@ -608,8 +602,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateDownsampleFilterForCScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::DVRClientKitModule.ICkDownsampleFilter ret = this.ocx.CreateDownsampleFilterForCScreen(pScreenUnknown, nWidth, nHeight);
-            return ret;
+            return this.ocx.CreateDownsampleFilterForCScreen(pScreenUnknown, nWidth, nHeight);
         }
         
         /// <summary>
@@ -620,8 +613,7 @@ namespace AxDVRClientKitModule {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateExternalArchive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::DVRClientKitModule.ICkExternalArchive ret = this.ocx.CreateExternalArchive();
-            return ret;
+            return this.ocx.CreateExternalArchive();
         }
         
         /// <summary>
