@@ -153,7 +153,7 @@ namespace AxDVRClientKitModule {
         }
     }
     
-    /// <summary>Mulitcast proxy for AxCCkPtzComponent events and properties.</summary>
+    /// <summary>Multicast proxy for AxCCkPtzComponent events and properties.</summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxCCkPtzComponentEventMulticaster : global::DVRClientKitModule._CkPtzComponentEvents {
 
@@ -163,7 +163,7 @@ namespace AxDVRClientKitModule {
             this.parent = parent;
         }
         
-        /// <summary>Proxies the '_CkPtzComponentEvents::OnError'. event.</summary>
+        /// <summary>Proxies the '_CkPtzComponentEvents::OnError' event.</summary>
         public virtual void OnError(int nErrorCode) {
             _CkPtzComponentEvents_OnErrorEvent e = new _CkPtzComponentEvents_OnErrorEvent(nErrorCode);
             // The parent is assigned once in the constructor and never reassigned. If it were
